@@ -1,4 +1,5 @@
 using System.Windows.Forms;
+using i = StringDecryptor;
 
 [System.CodeDom.Compiler.GeneratedCode("System.Resources.Tools.StronglyTypedResourceBuilder", "16.0.0.0")]
 [System.Diagnostics.DebuggerNonUserCode]
@@ -29,16 +30,5 @@ internal sealed class ResourceStrings
     internal static void SetCulture(System.Globalization.CultureInfo value)
     {
         ResourceStrings.culture = value;
-    }
-}
-
-internal static class Program
-{
-    [System.STAThread]
-    private static void Main()
-    {
-        System.Windows.Forms.Application.EnableVisualStyles();
-        System.Windows.Forms.Application.SetCompatibleTextRenderingDefault(false);
-        System.Windows.Forms.Application.Run(new m());
     }
 }

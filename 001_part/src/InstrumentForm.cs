@@ -429,8 +429,8 @@ public sealed class InstrumentForm : Form
         CHTZero = 140.0 / CHTGaugeMaximum;
 
         oilTempNeedleScale.Maximum = OilTemperatureGaugeMaximum;
-        cHTNeedleScale.Maximum = OilPressureGaugeMaximum;
-        oilPressureNeedleScale.Maximum = CHTGaugeMaximum;
+        cHTNeedleScale.Maximum = CHTGaugeMaximum;
+        oilPressureNeedleScale.Maximum = OilPressureGaugeMaximum;
 
         // A sector starts at 200 degrees plus a value times a factor. Its sweep is the span
         // between two values times the same factor.

@@ -1,5 +1,6 @@
 using System;
 using System.Windows.Forms;
+using i = StringDecryptor;
 
 /// <summary>
 /// Modal settings dialog. With no control box, it closes only through OK, Cancel or the Escape key

@@ -4,9 +4,9 @@ using System.Drawing;
 using System.Windows.Forms;
 using Utility;
 
-public sealed class InstrumentSettingsForm : Form
+public sealed class OutlookSettingsForm : Form
 {
-    public InstrumentSettingsForm()
+    public OutlookSettingsForm()
     {
         this.InitializeComponent();
     }

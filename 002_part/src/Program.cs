@@ -12,6 +12,6 @@ internal static class Program
         Application.EnableVisualStyles();
         // Must run before any window is created, or WinForms throws.
         Application.SetCompatibleTextRenderingDefault(false);
-        Application.Run(new MainForm());
+        Application.Run(new InstrumentForm());
     }
 }
