@@ -30,6 +30,8 @@ public abstract class TestSupport : IDisposable
     {
         forms.ForEach(form => form.Dispose());
         InstrumentSettings.lockInstrument = false;
+        InstrumentSettings.showBezel = true;
+        InstrumentSettings.valueReadInterval = 500;
         InstrumentSettings.instrumentLighting = "";
         InstrumentSettings.enableNightMode = false;
         Directory.Delete(dataFolder, true);

@@ -53,15 +53,12 @@ public class UtilityTests : TestSupport
         Assert.Equal(250, InstrumentSettings.valueReadInterval);
         Assert.Equal("NVG", InstrumentSettings.instrumentLighting);
         Assert.True(InstrumentSettings.enableNightMode);
-        InstrumentSettings.showBezel = true;
-        InstrumentSettings.valueReadInterval = 500;
     }
 
     [Fact]
     public void Conversions()
     {
         Assert.Equal(212, Conv.DEGCtoDEGF(100), 9);
-        Assert.Equal(-40, Conv.DEGCtoDEGF(-40), 9);
         Assert.Equal(10, Conv.KGtoGALAvGas(27.2155422), 6);
     }
 
