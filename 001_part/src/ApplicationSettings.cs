@@ -3,8 +3,9 @@ using System.Windows.Forms;
 namespace Utility
 {
     /// <summary>
-    /// Where the instrument's settings file lives. InstrumentForm's constructor builds
-    /// iniPathInstrument from dataFilePath.
+    /// Where the instrument's settings file lives. iniPathInstrument starts as the single-player
+    /// file, Engine.ini in dataFilePath; InstrumentForm's constructor sets it again, to the
+    /// multiplayer path when the command line asks for one.
     /// </summary>
     public static class ApplicationSettings
     {
@@ -13,6 +14,6 @@ namespace Utility
         /// </summary>
         public static string dataFilePath = Application.StartupPath;
 
-        public static string iniPathInstrument;
+        public static string iniPathInstrument = dataFilePath + @"\Engine.ini";
     }
 }
