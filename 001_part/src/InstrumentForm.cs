@@ -291,7 +291,7 @@ public sealed class InstrumentForm : Form
         else
         {
             fuelTankTotalLabel1.Text = "MAX 39.5 FUEL-1 TFLCD GAL";
-            fuel2Gauge = 29.5;
+            fuel2Gauge = 39.5;
         }
 
         if (IniFiles.ReadInstrumentIni("ENGINEGAUGES", "FuelTank2Gauge") != null)
@@ -302,7 +302,7 @@ public sealed class InstrumentForm : Form
         else
         {
             fuelTankTotalLabel2.Text = "FUEL-2 GAL MAX 29.5 TFLCD";
-            badGauge = 17.0;
+            badGauge = 29.5;
         }
 
         // A value other than "C" or "F" leaves the current unit unchanged.
@@ -530,11 +530,11 @@ public sealed class InstrumentForm : Form
 
             if (bezelParent.Visible == true)
             {
-                toggleBezelToolItem.Text = "Show Instrument Cluster";
+                toggleBezelToolItem.Text = "Hide Instrument Cluster";
             }
             else
             {
-                toggleBezelToolItem.Text = "Hide Instrument Cluster";
+                toggleBezelToolItem.Text = "Show Instrument Cluster";
             }
             toggleBezelToolItem.Checked = false;
         }
@@ -617,11 +617,11 @@ public sealed class InstrumentForm : Form
     /// </summary>
     private void toggleBezelToolItem_Click(object sender, EventArgs e)
     {
-        if ((toggleBezelToolItem.Checked == true) && (toggleBezelToolItem.Text == "Show Instrument Cluster"))
+        if ((toggleBezelToolItem.Checked == true) && (toggleBezelToolItem.Text == "Hide Instrument Cluster"))
         {
             IniFiles.WriteInstrumentIni("BEZEL", "EnableBezel", false.ToString());
         }
-        else if ((toggleBezelToolItem.Checked == true) && (toggleBezelToolItem.Text == "Hide Instrument Cluster"))
+        else if ((toggleBezelToolItem.Checked == true) && (toggleBezelToolItem.Text == "Show Instrument Cluster"))
         {
             IniFiles.WriteInstrumentIni("BEZEL", "EnableBezel", true.ToString());
         }

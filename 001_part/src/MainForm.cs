@@ -304,10 +304,10 @@ public sealed class MainForm : System.Windows.Forms.Form
  }
 
  /// <summary>
- /// Activated fires each time the form gains focus, not only the first time it opens. Any edits not
- /// yet saved are replaced with the stored or default values whenever the dialog is reactivated.
+ /// Load fires once, before the dialog first shows, so edits not yet saved survive a switch to
+ /// another window and back.
  /// </summary>
- private void MainForm_Activated(object sender, System.EventArgs e)
+ private void MainForm_Load(object sender, System.EventArgs e)
  {
   this.LoadSettings();
  }
@@ -748,7 +748,7 @@ public sealed class MainForm : System.Windows.Forms.Form
   this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
   this.Text = i.cu(-686222988);
   this.TopMost = true;
-  base.Activated += new System.EventHandler(this.MainForm_Activated);
+  base.Load += new System.EventHandler(this.MainForm_Load);
   this.topLeftGroupBox.ResumeLayout(false);
   this.topLeftGroupBox.PerformLayout();
   this.middleRightGroupBox.ResumeLayout(false);

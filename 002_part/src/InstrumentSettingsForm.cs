@@ -147,10 +147,10 @@ public sealed class OutlookSettingsForm : Form
     }
 
     /// <summary>
-    /// Reloads on every activation, so returning focus to this dialog discards unsaved edits and
-    /// shows the INI values again.
+    /// Loads the INI values once, when the dialog opens, so returning focus to it keeps unsaved
+    /// edits.
     /// </summary>
-    private void InstrumentSettingsForm_Activated(object sender, EventArgs e)
+    private void InstrumentSettingsForm_Load(object sender, EventArgs e)
     {
         this.LoadSettings();
     }
@@ -440,7 +440,7 @@ public sealed class OutlookSettingsForm : Form
         this.StartPosition = FormStartPosition.CenterParent;
         this.Text = "Jibbrish";
         this.TopMost = true;
-        this.Activated += this.InstrumentSettingsForm_Activated;
+        this.Load += this.InstrumentSettingsForm_Load;
         this.GroupBox2.ResumeLayout(false);
         this.GroupBox2.PerformLayout();
         this.GroupBox3.ResumeLayout(false);

@@ -390,7 +390,7 @@ public sealed partial class InstrumentSettingsForm : System.Windows.Forms.Form
         this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
         this.Text = "Turbine Surface Heat Settings";
         this.TopMost = true;
-        this.Activated += new System.EventHandler(this.InitForm);
+        this.Load += new System.EventHandler(this.InitForm);
         this.grpUnit.ResumeLayout(false);
         this.grpUnit.PerformLayout();
         this.grpWS.ResumeLayout(false);

@@ -135,12 +135,11 @@ public sealed partial class InstrumentSettingsForm : System.Windows.Forms.Form
         Utility.IniFiles.WriteInstrumentIni(Utility.IniFiles.cstrINI_SECTION_INSTRUMENT, Utility.IniFiles.cstrINI_KEY_SHOWSETTINGS, chkTekTDR.Checked.ToString());
     }
 
-    //This is to load the settings as soon as the form becomes active
+    //This is to load the settings as soon as the form loads
     private void InitForm(object sender, System.EventArgs e)
     {
-        // Activated fires each time the dialog regains focus, not only when it first opens. Each
-        // time, this reloads the stored values and replaces any edits that were not yet saved with
-        // OK.
+        // Load fires once, when the dialog first opens, so edits not yet saved with OK survive a
+        // switch to another window and back.
         this.ReadSettings();
     }
 

@@ -1,3 +1,4 @@
+using System;
 using System.Windows.Forms;
 using Utility;
 using Xunit;
@@ -14,6 +15,7 @@ public class DialogTests : TestSupport
         Get<TextBox>(dialog, "middleLeftLimitTextBox").Text = "77";
         Assert.Equal("77", Get<TextBox>(dialog, "middleLeftHighTextBox").Text);
         Get<TextBox>(dialog, "topLeftTextBox1").Text = "12";
+        Call(dialog, "OnActivated", EventArgs.Empty);
         Get<Button>(dialog, "okButton").PerformClick();
 
         Assert.Equal("77", IniFiles.ReadInstrumentIni("-686221367", "-686221378"));
@@ -41,6 +43,7 @@ public class DialogTests : TestSupport
 
         Get<ComboBox>(dialog, "cboUnit").Text = "Agilent 34970";
         Get<TextBox>(dialog, "txtAmbVoltage").Text = "24";
+        Call(dialog, "OnActivated", EventArgs.Empty);
         Get<Button>(dialog, "btnOK").PerformClick();
 
         Assert.Equal("24", IniFiles.ReadInstrumentIni(IniFiles.cstrINI_SECTION_INSTRUMENT, IniFiles.cstrINI_KEY_AMBVOLTAGE));
@@ -57,6 +60,7 @@ public class DialogTests : TestSupport
 
         Get<ComboBox>(dialog, "ComboBox2").Text = "High";
         Get<CheckBox>(dialog, "CheckBox1").Checked = false;
+        Call(dialog, "OnActivated", EventArgs.Empty);
         Get<Button>(dialog, "Button1").PerformClick();
 
         Assert.Equal("High", IniFiles.ReadInstrumentIni("Outlook", "Mail_Status_var"));

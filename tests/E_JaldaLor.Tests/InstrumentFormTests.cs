@@ -62,7 +62,7 @@ public class InstrumentFormTests : TestSupport
     public void GaugesRampToTheSimulatorValues()
     {
         InstrumentForm form = OpenInstrument();
-        Simulate(80, 60, 180, 12, 14.75, 8.5, 0, "XP11");
+        Simulate(80, 60, 180, 12, 19.75, 14.75, 0, "XP11");
 
         ReadAndAnimate(form);
 
@@ -91,7 +91,7 @@ public class InstrumentFormTests : TestSupport
     {
         IniFiles.WriteInstrumentIni("ENGINEGAUGES", "OilTempUnits", "F");
         InstrumentForm form = OpenInstrument();
-        Simulate(100, 0, 200, 0, 29.5 * 2.72155422, 0, 0, "RD2015");
+        Simulate(100, 0, 200, 0, 39.5 * 2.72155422, 0, 0, "RD2015");
 
         ReadAndAnimate(form);
 
