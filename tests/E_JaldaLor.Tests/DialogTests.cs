@@ -60,7 +60,6 @@ public class DialogTests : TestSupport
 
         Get<ComboBox>(dialog, "ComboBox2").Text = "High";
         Get<CheckBox>(dialog, "CheckBox1").Checked = false;
-        Call(dialog, "OnActivated", EventArgs.Empty);
         Get<Button>(dialog, "Button1").PerformClick();
 
         Assert.Equal("High", IniFiles.ReadInstrumentIni("Outlook", "Mail_Status_var"));
