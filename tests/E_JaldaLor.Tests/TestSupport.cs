@@ -42,8 +42,6 @@ public abstract class TestSupport : IDisposable
         forms.Add(form);
         form.Show();
         Application.DoEvents();
-        // Mono raises Activated only through a window manager, which Xvfb does not have.
-        Call(form, "OnActivated", EventArgs.Empty);
         return form;
     }
 
