@@ -31,11 +31,10 @@ public sealed class InstrumentForm : Form
     bool engineDataOn = true;
 
     /// <summary>
-    /// Tank capacities used as divisors for the fuel percentages. fuel2Gauge serves tank 1 and
-    /// badGauge serves tank 2, as read in lockConfiguration.
+    /// Tank capacities used as divisors for the fuel percentages, as read in loadGaugeConfiguration.
     /// </summary>
-    double badGauge;
-    double fuel2Gauge;
+    double fuelTank2Capacity;
+    double fuelTank1Capacity;
 
     private Slider oilTempSlider;
     private Slider oilPresSlider;
@@ -174,7 +173,7 @@ public sealed class InstrumentForm : Form
         IniFiles.WriteInstrumentIni("GRAPHICS", "PrimaryDisplay", primaryDisplay.ToString());
         IniFiles.WriteInstrumentIni("GRAPHICS", "Xpos", relativeX.ToString());
         IniFiles.WriteInstrumentIni("GRAPHICS", "Ypos", relativeY.ToString());
-        IniFiles.WriteInstrumentIni("GRAPHICS", "InstrumentLocked", alwaysOnTopToolMenuItem.Checked.ToString());
+        IniFiles.WriteInstrumentIni("GRAPHICS", "InstrumentLocked", lockInstrumentToolItem.Checked.ToString());
         IniFiles.WriteInstrumentIni("LOADINGDATA", "ZoomScale", zoomScale.ToString());
     }
 
@@ -216,7 +215,7 @@ public sealed class InstrumentForm : Form
             {
                 instrumentLocked = false;
             }
-            alwaysOnTopToolMenuItem.Checked = instrumentLocked;
+            lockInstrumentToolItem.Checked = instrumentLocked;
           
             if (IniFiles.ReadInstrumentIni("LOADINGDATA", "ZoomScale") != null)
             {
@@ -232,22 +231,22 @@ public sealed class InstrumentForm : Form
     /// Numeric keys are parsed with int/double Parse, which throws on non-numeric text. This runs
     /// at load and again after the configuration dialog closes, so edits apply without a restart.
     /// </summary>
-    private void lockConfiguration()
+    private void loadGaugeConfiguration()
     {
         double OilTemperatureGaugeMaximum = 0.0;
         double OilPressureGaugeMaximum = 0.0;
         double CHTGaugeMaximum = 0.0;
-        double CHTZero = 0.0;
-        double OilTempZero = 0.0;
+        double CHTFactor = 0.0;
+        double OilTempFactor = 0.0;
         int CHTGreenMin = 0;
         int OilTempGreenMax = 0;
         int OilTempYellowMax = 0;
         int OilTempRedMax = 0;
         int OilPresYellow = 0;
         int OilPresRed = 0;
-        int OilPresGreenMax = 0;
+        int OilPresGreenMin = 0;
         int CHTRedMax = 0;
-        double OilPresZero = 0.0;
+        double OilPresFactor = 0.0;
 
         PerpetuumSoft.Instrumentation.Model.Scale oilTempNeedleScale = mainWidget.Instrument.GetObject("OilTempNeedleScale") as PerpetuumSoft.Instrumentation.Model.Scale;
         PerpetuumSoft.Instrumentation.Model.Scale cHTNeedleScale = mainWidget.Instrument.GetObject("CHTNeedleScale") as PerpetuumSoft.Instrumentation.Model.Scale;
@@ -258,18 +257,18 @@ public sealed class InstrumentForm : Form
         PerpetuumSoft.Instrumentation.Model.RingSector oilTempGreenSector = mainWidget.Instrument.GetObject("OilTempGreenSector") as PerpetuumSoft.Instrumentation.Model.RingSector;
         PerpetuumSoft.Instrumentation.Model.RingSector oilTempRedSector = mainWidget.Instrument.GetObject("OilTempRedSector") as PerpetuumSoft.Instrumentation.Model.RingSector;
         PerpetuumSoft.Instrumentation.Model.RingSector oilPresRedSector = mainWidget.Instrument.GetObject("OilPresRedSector") as PerpetuumSoft.Instrumentation.Model.RingSector;
-        PerpetuumSoft.Instrumentation.Model.Label model = mainWidget.Instrument.GetObject("ModelLabel") as PerpetuumSoft.Instrumentation.Model.Label;
+        PerpetuumSoft.Instrumentation.Model.Label modelLabel = mainWidget.Instrument.GetObject("ModelLabel") as PerpetuumSoft.Instrumentation.Model.Label;
         PerpetuumSoft.Instrumentation.Model.Label serialLabel = mainWidget.Instrument.GetObject("SerialLabel") as PerpetuumSoft.Instrumentation.Model.Label;
         PerpetuumSoft.Instrumentation.Model.Label fuelTankTotalLabel1 = mainWidget.Instrument.GetObject("FuelTankTotalLabel1") as PerpetuumSoft.Instrumentation.Model.Label;
         PerpetuumSoft.Instrumentation.Model.Label fuelTankTotalLabel2 = mainWidget.Instrument.GetObject("FuelTankTotalLabel2") as PerpetuumSoft.Instrumentation.Model.Label;
 
         if (IniFiles.ReadInstrumentIni("ENGINEGAUGES", "Model") != null)
         {
-            model.Text = IniFiles.ReadInstrumentIni("ENGINEGAUGES", "Model");
+            modelLabel.Text = IniFiles.ReadInstrumentIni("ENGINEGAUGES", "Model");
         }
         else
         {
-            model.Text = "PROPELLANT NG1";
+            modelLabel.Text = "PROPELLANT NG1";
         }
 
         if (IniFiles.ReadInstrumentIni("ENGINEGAUGES", "Serial") != null)
@@ -286,23 +285,23 @@ public sealed class InstrumentForm : Form
             fuelTankTotalLabel1.Text = IniFiles.ReadInstrumentIni("ENGINEGAUGES", "FuelTank1Gauge") + " TFLCD";
             // This capacity feeds the tank 1 percentage in valueReadTimer_Tick, and int/double
             // parsing throws on non-numeric text.
-            fuel2Gauge = double.Parse(IniFiles.ReadInstrumentIni("ENGINEGAUGES", "FuelTank1Gauge"));
+            fuelTank1Capacity = double.Parse(IniFiles.ReadInstrumentIni("ENGINEGAUGES", "FuelTank1Gauge"));
         }
         else
         {
             fuelTankTotalLabel1.Text = "MAX 39.5 FUEL-1 TFLCD GAL";
-            fuel2Gauge = 39.5;
+            fuelTank1Capacity = 39.5;
         }
 
         if (IniFiles.ReadInstrumentIni("ENGINEGAUGES", "FuelTank2Gauge") != null)
         {
             fuelTankTotalLabel2.Text = "FUEL-2 GAL MAX " + IniFiles.ReadInstrumentIni("ENGINEGAUGES", "FuelTank2Gauge") + " TFLCD";
-            badGauge = double.Parse(IniFiles.ReadInstrumentIni("ENGINEGAUGES", "FuelTank2Gauge"));
+            fuelTank2Capacity = double.Parse(IniFiles.ReadInstrumentIni("ENGINEGAUGES", "FuelTank2Gauge"));
         }
         else
         {
             fuelTankTotalLabel2.Text = "FUEL-2 GAL MAX 29.5 TFLCD";
-            badGauge = 29.5;
+            fuelTank2Capacity = 29.5;
         }
 
         // A value other than "C" or "F" leaves the current unit unchanged.
@@ -405,11 +404,11 @@ public sealed class InstrumentForm : Form
 
         if (IniFiles.ReadInstrumentIni("ENGINEGAUGES", "OilPresGreenMin") != null)
         {
-            OilPresGreenMax = int.Parse(IniFiles.ReadInstrumentIni("ENGINEGAUGES", "OilPresGreenMin"));
+            OilPresGreenMin = int.Parse(IniFiles.ReadInstrumentIni("ENGINEGAUGES", "OilPresGreenMin"));
         }
         else
         {
-            OilPresGreenMax = 55;
+            OilPresGreenMin = 55;
         }
 
         if (IniFiles.ReadInstrumentIni("ENGINEGAUGES", "CHTRedArcEnd") != null)
@@ -424,9 +423,9 @@ public sealed class InstrumentForm : Form
         // Each factor is degrees of dial per gauge unit: 140 degrees spread over the gauge
         // maximum. With the default 300 that is about 0.467, so a value of 150 sits at 200 + 70 =
         // 270 degrees.
-        OilTempZero = 140.0 / OilTemperatureGaugeMaximum;
-        OilPresZero = 140.0 / OilPressureGaugeMaximum;
-        CHTZero = 140.0 / CHTGaugeMaximum;
+        OilTempFactor = 140.0 / OilTemperatureGaugeMaximum;
+        OilPresFactor = 140.0 / OilPressureGaugeMaximum;
+        CHTFactor = 140.0 / CHTGaugeMaximum;
 
         oilTempNeedleScale.Maximum = OilTemperatureGaugeMaximum;
         cHTNeedleScale.Maximum = CHTGaugeMaximum;
@@ -434,17 +433,17 @@ public sealed class InstrumentForm : Form
 
         // A sector starts at 200 degrees plus a value times a factor. Its sweep is the span
         // between two values times the same factor.
-        cHTGreenSector.StartAngle = OilTempZero * OilPresRed + 200;
-        cHTGreenSector.SweepAngle = OilTempZero * (OilPresYellow - OilPresRed);
-        cHTRedSector.StartAngle = OilTempZero * CHTGreenMin + 200;
-        cHTRedSector.SweepAngle = OilTempZero * (OilTemperatureGaugeMaximum - CHTGreenMin);
-        oilTempGreenSector.StartAngle = CHTZero * OilTempRedMax + 200;
-        oilTempGreenSector.SweepAngle = CHTZero * (OilTempYellowMax - OilTempRedMax);
-        oilTempRedSector.StartAngle = CHTZero * OilTempGreenMax + 200;
-        oilTempRedSector.SweepAngle = CHTZero * (CHTGaugeMaximum - OilTempGreenMax);
+        cHTGreenSector.StartAngle = OilTempFactor * OilPresRed + 200;
+        cHTGreenSector.SweepAngle = OilTempFactor * (OilPresYellow - OilPresRed);
+        cHTRedSector.StartAngle = OilTempFactor * CHTGreenMin + 200;
+        cHTRedSector.SweepAngle = OilTempFactor * (OilTemperatureGaugeMaximum - CHTGreenMin);
+        oilTempGreenSector.StartAngle = CHTFactor * OilTempRedMax + 200;
+        oilTempGreenSector.SweepAngle = CHTFactor * (OilTempYellowMax - OilTempRedMax);
+        oilTempRedSector.StartAngle = CHTFactor * OilTempGreenMax + 200;
+        oilTempRedSector.SweepAngle = CHTFactor * (CHTGaugeMaximum - OilTempGreenMax);
 
-        oilPresRedSector.StartAngle = OilPresZero * OilPresGreenMax + 200;
-        oilPresRedSector.SweepAngle = OilPresZero * (CHTRedMax - OilPresGreenMax);
+        oilPresRedSector.StartAngle = OilPresFactor * OilPresGreenMin + 200;
+        oilPresRedSector.SweepAngle = OilPresFactor * (CHTRedMax - OilPresGreenMin);
 
         if (IniFiles.ReadInstrumentIni("ENGINEGAUGES", "EnablePanelLighting") != null)
         {
@@ -486,7 +485,7 @@ public sealed class InstrumentForm : Form
         tadsinstrumentgroup.Visible = false;
 
         InstrumentBezel();
-        lockConfiguration();
+        loadGaugeConfiguration();
         loadIni();
         memoryMapSetup();
        
@@ -496,7 +495,7 @@ public sealed class InstrumentForm : Form
             mainWidget.ContextMenuStrip = null;
         }
        
-        readSettingTimer.Enabled = true;
+        needleStepTimer.Enabled = true;
         // The read rate comes from settings. The animation timer keeps its designer interval of 50
         // ms.
         valueReadTimer.Interval = InstrumentSettings.valueReadInterval;
@@ -604,10 +603,10 @@ public sealed class InstrumentForm : Form
     /// <summary>
     /// Checked already holds the new state here because CheckOnClick flips it before Click.
     /// </summary>
-    private void alwaysOnTopToolMenuItem_Click(object sender, EventArgs e)
+    private void lockInstrumentToolItem_Click(object sender, EventArgs e)
     {
-        IniFiles.WriteInstrumentIni("GRAPHICS", "InstrumentLocked", alwaysOnTopToolMenuItem.Checked.ToString());
-        instrumentLocked = alwaysOnTopToolMenuItem.Checked;
+        IniFiles.WriteInstrumentIni("GRAPHICS", "InstrumentLocked", lockInstrumentToolItem.Checked.ToString());
+        instrumentLocked = lockInstrumentToolItem.Checked;
     }
 
 
@@ -654,7 +653,7 @@ public sealed class InstrumentForm : Form
         MainForm newConfigurationCenter = new MainForm();
         newConfigurationCenter.ShowDialog();
         newConfigurationCenter.Dispose();
-        lockConfiguration();
+        loadGaugeConfiguration();
     }
 
     #endregion Context Menu
@@ -671,30 +670,30 @@ public sealed class InstrumentForm : Form
             MemoryMap.MiscData.read();
             // The target starts at 0.0 and is reset before each gauge, so when IsSwitchedOn
             // returns false every needle glides to zero rather than freezing.
-            double deltaOilTempSetting = 0.0;
-            double originalOilTempSetting = oilTempSlider.Value;
+            double targetSetting = 0.0;
+            double originalSetting = oilTempSlider.Value;
           
 
             if (PowerUtils.IsSwitchedOn(false, engineDataOn)) 
             {
                 if (oilTempDispUnits == "F")
                 {
-                    deltaOilTempSetting = Utility.Conv.DEGCtoDEGF(MemoryMap.EngineData.data.OilTemp1);
+                    targetSetting = Utility.Conv.DEGCtoDEGF(MemoryMap.EngineData.data.OilTemp1);
                 }
                 else
                 {
-                    deltaOilTempSetting = MemoryMap.EngineData.data.OilTemp1;
+                    targetSetting = MemoryMap.EngineData.data.OilTemp1;
                 }
             }
 
             // A changed reading restarts the ramp from where the needle is now, so a new value
             // arriving mid-glide replaces the old target. With 10 steps, moving from 20 to 80
-            // gives 6 per tick, and the needle arrives after 10 ticks of readSettingTimer (500 ms
+            // gives 6 per tick, and the needle arrives after 10 ticks of needleStepTimer (500 ms
             // at 50 ms).
-            if (deltaOilTempSetting != originalOilTempSetting)
+            if (targetSetting != originalSetting)
             {
                 iterOilTemp = steps;
-                deltaOilTemp = ((deltaOilTempSetting - originalOilTempSetting) / iterOilTemp);
+                deltaOilTemp = ((targetSetting - originalSetting) / iterOilTemp);
             }
             else
             {
@@ -703,20 +702,20 @@ public sealed class InstrumentForm : Form
             }
 
             //////////////////////////////////////////////////////////////////////////////
-            deltaOilTempSetting = 0.0;
-            originalOilTempSetting = oilPresSlider.Value;
+            targetSetting = 0.0;
+            originalSetting = oilPresSlider.Value;
            
             if (PowerUtils.IsSwitchedOn(false, engineDataOn)) 
             {
-                deltaOilTempSetting = MemoryMap.EngineData.data.OilPress1;
+                targetSetting = MemoryMap.EngineData.data.OilPress1;
             }
 
             
 
-            if (deltaOilTempSetting != originalOilTempSetting)
+            if (targetSetting != originalSetting)
             {
                 iterOilPres = steps;
-                deltaOilPres = ((deltaOilTempSetting - originalOilTempSetting) / iterOilPres);
+                deltaOilPres = ((targetSetting - originalSetting) / iterOilPres);
             }
             else
             {
@@ -725,26 +724,26 @@ public sealed class InstrumentForm : Form
             }
           
             ///////////////////////////////////////////////////////////////////////////////////////
-            deltaOilTempSetting = 0.0;
-            originalOilTempSetting = cHTWebTempSlider.Value;
+            targetSetting = 0.0;
+            originalSetting = cHTWebTempSlider.Value;
 
             if (PowerUtils.IsSwitchedOn(false, engineDataOn))
             {
                 if (oilTempDispUnits == "F")
                 {
-                    deltaOilTempSetting = Utility.Conv.DEGCtoDEGF(MemoryMap.EngineData.data.CylHeadTemp1);
+                    targetSetting = Utility.Conv.DEGCtoDEGF(MemoryMap.EngineData.data.CylHeadTemp1);
                 }
                 else
                 {
-                    deltaOilTempSetting = MemoryMap.EngineData.data.CylHeadTemp1;
+                    targetSetting = MemoryMap.EngineData.data.CylHeadTemp1;
                 }
             }
            
 
-            if (deltaOilTempSetting != originalOilTempSetting)
+            if (targetSetting != originalSetting)
             {
                 iterCHT = steps;
-                deltaCHT = ((deltaOilTempSetting - originalOilTempSetting) / iterCHT);
+                deltaCHT = ((targetSetting - originalSetting) / iterCHT);
             }
             else
             {
@@ -753,19 +752,19 @@ public sealed class InstrumentForm : Form
             }
 
             ////////////////////////////////////////////////////////////////////
-            deltaOilTempSetting = 0.0;
-            originalOilTempSetting = amps5VoltSlider.Value;
+            targetSetting = 0.0;
+            originalSetting = amps5VoltSlider.Value;
 
             if (PowerUtils.IsSwitchedOn(false, engineDataOn))
             {
-                deltaOilTempSetting = MemoryMap.AcfSystemsData.data.Battery1Amps;
+                targetSetting = MemoryMap.AcfSystemsData.data.Battery1Amps;
             }
             
 
-            if (deltaOilTempSetting != originalOilTempSetting)
+            if (targetSetting != originalSetting)
             {
                 iterAmpsMeter = steps;
-                deltaAmpsMeter = ((deltaOilTempSetting - originalOilTempSetting) / iterAmpsMeter);
+                deltaAmpsMeter = ((targetSetting - originalSetting) / iterAmpsMeter);
             }
             else
             {
@@ -774,8 +773,8 @@ public sealed class InstrumentForm : Form
             }
 
             /////////////////////////////////////////////////////////////////////////////
-            deltaOilTempSetting = 0.0;
-            originalOilTempSetting = fuel1Slider.Value;
+            targetSetting = 0.0;
+            originalSetting = fuel1Slider.Value;
 
             if (PowerUtils.IsSwitchedOn(false, engineDataOn))
             {
@@ -783,16 +782,16 @@ public sealed class InstrumentForm : Form
                 // other it is used as is. The result is a percentage of the configured capacity.
                 // For example, 14.75 in a 29.5 tank gives 50.
                 if (MemoryMap.MiscData.data.Simulator == "RD2015")
-                    deltaOilTempSetting = (Utility.Conv.KGtoGALAvGas(MemoryMap.FuelData.data.FuelQty1)) / fuel2Gauge * 100;
+                    targetSetting = (Utility.Conv.KGtoGALAvGas(MemoryMap.FuelData.data.FuelQty1)) / fuelTank1Capacity * 100;
                 else
-                    deltaOilTempSetting = MemoryMap.FuelData.data.FuelQty1 / fuel2Gauge * 100;
+                    targetSetting = MemoryMap.FuelData.data.FuelQty1 / fuelTank1Capacity * 100;
             }
             
             
-            if (deltaOilTempSetting != originalOilTempSetting)
+            if (targetSetting != originalSetting)
             {
                 iterFuel1 = steps;
-                deltaFuel1 = ((deltaOilTempSetting - originalOilTempSetting) / iterFuel1);
+                deltaFuel1 = ((targetSetting - originalSetting) / iterFuel1);
             }
             else
             {
@@ -801,23 +800,23 @@ public sealed class InstrumentForm : Form
             }
 
             /////////////////////////////////////////////////////////////////////////////////////
-            deltaOilTempSetting = 0.0;
-            originalOilTempSetting = fuel2Slider.Value;
+            targetSetting = 0.0;
+            originalSetting = fuel2Slider.Value;
 
             if (PowerUtils.IsSwitchedOn(false, engineDataOn))
             {
-                // Same percentage as tank 1, but divided by badGauge.
+                // Same percentage as tank 1, but divided by fuelTank2Capacity.
                 if (MemoryMap.MiscData.data.Simulator == "RD2015")
-                    deltaOilTempSetting = (Utility.Conv.KGtoGALAvGas(MemoryMap.FuelData.data.FuelQty2)) / badGauge * 100;
+                    targetSetting = (Utility.Conv.KGtoGALAvGas(MemoryMap.FuelData.data.FuelQty2)) / fuelTank2Capacity * 100;
                 else
-                    deltaOilTempSetting = MemoryMap.FuelData.data.FuelQty2 / badGauge * 100;
+                    targetSetting = MemoryMap.FuelData.data.FuelQty2 / fuelTank2Capacity * 100;
             }
             
             
-            if (deltaOilTempSetting != originalOilTempSetting)
+            if (targetSetting != originalSetting)
             {
                 iterFuel2 = steps;
-                deltaFuel2 = ((deltaOilTempSetting - originalOilTempSetting) / iterFuel2);
+                deltaFuel2 = ((targetSetting - originalSetting) / iterFuel2);
             }
             else
             {
@@ -842,11 +841,11 @@ public sealed class InstrumentForm : Form
     }
 
     /// <summary>
-    /// Runs every 50 ms on readSettingTimer. Each gauge with steps left moves one delta, so a ramp
+    /// Runs every 50 ms on needleStepTimer. Each gauge with steps left moves one delta, so a ramp
     /// ends after steps ticks. Floating-point rounding may leave the needle a hair off the exact
     /// target.
     /// </summary>
-    private void jumpstepOperations(object sender, EventArgs e)
+    private void needleStepTimer_Tick(object sender, EventArgs e)
     {
         if (iterOilTemp > 0)
         {
@@ -884,9 +883,9 @@ public sealed class InstrumentForm : Form
     /// <summary>
     /// Zoom reset is disabled while the instrument is locked.
     /// </summary>
-    void alwaysOnTopToolMenuItem_CheckedChanged(Object sender, EventArgs e)
+    void lockInstrumentToolItem_CheckedChanged(Object sender, EventArgs e)
     {
-        resetGraphicsToolItem.Enabled = !alwaysOnTopToolMenuItem.Checked; 
+        resetGraphicsToolItem.Enabled = !lockInstrumentToolItem.Checked; 
     }
 
     protected override void Dispose(bool disposing)
@@ -907,14 +906,14 @@ public sealed class InstrumentForm : Form
         this.mainWidget = new PerpetuumSoft.Instrumentation.Windows.Forms.IndicatorWidget();
         this.instrumentContextMenu = new System.Windows.Forms.ContextMenuStrip(this.components);
         this.changeUnitsToolStripItem = new System.Windows.Forms.ToolStripMenuItem();
-        this.alwaysOnTopToolMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+        this.lockInstrumentToolItem = new System.Windows.Forms.ToolStripMenuItem();
         this.toggleBezelToolItem = new System.Windows.Forms.ToolStripMenuItem();
         this.toolStripSeparator1 = new System.Windows.Forms.ToolStripSeparator();
         this.resetGraphicsToolItem = new System.Windows.Forms.ToolStripMenuItem();
         this.toolStripSeparator2 = new System.Windows.Forms.ToolStripSeparator();
         this.closeMenuToolItem = new System.Windows.Forms.ToolStripMenuItem();
         this.valueReadTimer = new System.Windows.Forms.Timer(this.components);
-        this.readSettingTimer = new System.Windows.Forms.Timer(this.components);
+        this.needleStepTimer = new System.Windows.Forms.Timer(this.components);
         this.instrumentContextMenu.SuspendLayout();
         this.SuspendLayout();
         // 
@@ -941,7 +940,7 @@ public sealed class InstrumentForm : Form
         this.instrumentContextMenu.Font = new System.Drawing.Font(StringDecryptor.cu(-686219801), 9F);
         this.instrumentContextMenu.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
         this.changeUnitsToolStripItem,
-        this.alwaysOnTopToolMenuItem,
+        this.lockInstrumentToolItem,
         this.toggleBezelToolItem,
         this.toolStripSeparator1,
         this.resetGraphicsToolItem,
@@ -959,17 +958,17 @@ public sealed class InstrumentForm : Form
         this.changeUnitsToolStripItem.ToolTipText = StringDecryptor.cu(-686219952);
         this.changeUnitsToolStripItem.Click += new System.EventHandler(this.changeUnitsToolStripItem_Click);
         // 
-        // alwaysOnTopToolMenuItem
+        // lockInstrumentToolItem
         // 
-        this.alwaysOnTopToolMenuItem.CheckOnClick = true;
-        this.alwaysOnTopToolMenuItem.Image = ((System.Drawing.Image)(resources.GetObject(StringDecryptor.cu(-686219919))));
-        this.alwaysOnTopToolMenuItem.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
-        this.alwaysOnTopToolMenuItem.Name = StringDecryptor.cu(-686220002);
-        this.alwaysOnTopToolMenuItem.Size = new System.Drawing.Size(185, 22);
-        this.alwaysOnTopToolMenuItem.Text = StringDecryptor.cu(-686219979);
-        this.alwaysOnTopToolMenuItem.ToolTipText = StringDecryptor.cu(-686220087);
-        this.alwaysOnTopToolMenuItem.CheckedChanged += new System.EventHandler(this.alwaysOnTopToolMenuItem_CheckedChanged);
-        this.alwaysOnTopToolMenuItem.Click += new System.EventHandler(this.alwaysOnTopToolMenuItem_Click);
+        this.lockInstrumentToolItem.CheckOnClick = true;
+        this.lockInstrumentToolItem.Image = ((System.Drawing.Image)(resources.GetObject(StringDecryptor.cu(-686219919))));
+        this.lockInstrumentToolItem.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
+        this.lockInstrumentToolItem.Name = StringDecryptor.cu(-686220002);
+        this.lockInstrumentToolItem.Size = new System.Drawing.Size(185, 22);
+        this.lockInstrumentToolItem.Text = StringDecryptor.cu(-686219979);
+        this.lockInstrumentToolItem.ToolTipText = StringDecryptor.cu(-686220087);
+        this.lockInstrumentToolItem.CheckedChanged += new System.EventHandler(this.lockInstrumentToolItem_CheckedChanged);
+        this.lockInstrumentToolItem.Click += new System.EventHandler(this.lockInstrumentToolItem_Click);
         // 
         // toggleBezelToolItem
         // 
@@ -1011,10 +1010,10 @@ public sealed class InstrumentForm : Form
         // 
         this.valueReadTimer.Tick += new System.EventHandler(this.valueReadTimer_Tick);
         // 
-        // readSettingTimer
+        // needleStepTimer
         // 
-        this.readSettingTimer.Interval = 50;
-        this.readSettingTimer.Tick += new System.EventHandler(this.jumpstepOperations);
+        this.needleStepTimer.Interval = 50;
+        this.needleStepTimer.Tick += new System.EventHandler(this.needleStepTimer_Tick);
         // 
         // InstrumentForm
         // 
@@ -1052,12 +1051,12 @@ public sealed class InstrumentForm : Form
     private PerpetuumSoft.Instrumentation.Windows.Forms.IndicatorWidget mainWidget;
     private System.Windows.Forms.ContextMenuStrip instrumentContextMenu;
     private System.Windows.Forms.ToolStripMenuItem changeUnitsToolStripItem;
-    private System.Windows.Forms.ToolStripMenuItem alwaysOnTopToolMenuItem;
+    private System.Windows.Forms.ToolStripMenuItem lockInstrumentToolItem;
     private System.Windows.Forms.ToolStripMenuItem toggleBezelToolItem;
     private System.Windows.Forms.ToolStripSeparator toolStripSeparator1;
     private System.Windows.Forms.ToolStripMenuItem resetGraphicsToolItem;
     private System.Windows.Forms.ToolStripSeparator toolStripSeparator2;
     private System.Windows.Forms.ToolStripMenuItem closeMenuToolItem;
     private System.Windows.Forms.Timer valueReadTimer;
-    private System.Windows.Forms.Timer readSettingTimer;
+    private System.Windows.Forms.Timer needleStepTimer;
 }

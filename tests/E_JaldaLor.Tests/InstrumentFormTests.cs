@@ -81,7 +81,7 @@ public class InstrumentFormTests : TestSupport
         Simulate(80, 0, 0, 0, 0, 0, 0, "");
 
         Call(Get<Timer>(form, "valueReadTimer"), "OnTick", EventArgs.Empty);
-        Call(Get<Timer>(form, "readSettingTimer"), "OnTick", EventArgs.Empty);
+        Call(Get<Timer>(form, "needleStepTimer"), "OnTick", EventArgs.Empty);
 
         Assert.Equal(8, Value(form, "OilTempSlider"), 6);
     }
@@ -108,7 +108,7 @@ public class InstrumentFormTests : TestSupport
         ReadAndAnimate(form);
 
         IniFiles.WriteInstrumentIni("ENGINEGAUGES", "EnablePanelLighting", "False");
-        Call(form, "lockConfiguration");
+        Call(form, "loadGaugeConfiguration");
         ReadAndAnimate(form);
 
         Assert.Equal(0, Value(form, "OilTempSlider"), 6);
@@ -156,7 +156,7 @@ public class InstrumentFormTests : TestSupport
         InstrumentForm form = OpenInstrument();
 
         IniFiles.WriteInstrumentIni("ENGINEGAUGES", "OilTempUnits", "K");
-        Call(form, "lockConfiguration");
+        Call(form, "loadGaugeConfiguration");
 
         Assert.Equal("F", Get<string>(form, "oilTempDispUnits"));
     }
@@ -241,7 +241,7 @@ public class InstrumentFormTests : TestSupport
     {
         InstrumentForm form = OpenInstrument();
 
-        Click(form, "alwaysOnTopToolMenuItem");
+        Click(form, "lockInstrumentToolItem");
         Call(Get<IndicatorWidget>(form, "mainWidget"), "OnMouseWheel", new MouseEventArgs(MouseButtons.None, 0, 0, 0, 1600));
 
         Assert.Equal("True", ReadIni("GRAPHICS", "InstrumentLocked"));
@@ -259,7 +259,7 @@ public class InstrumentFormTests : TestSupport
 
         InstrumentForm form = OpenInstrument();
 
-        Assert.True(Get<ToolStripMenuItem>(form, "alwaysOnTopToolMenuItem").Checked);
+        Assert.True(Get<ToolStripMenuItem>(form, "lockInstrumentToolItem").Checked);
         Assert.Null(Get<IndicatorWidget>(form, "mainWidget").ContextMenuStrip);
     }
 

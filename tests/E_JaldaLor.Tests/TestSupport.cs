@@ -85,7 +85,7 @@ public abstract class TestSupport : IDisposable
         Call(Get<Timer>(form, "valueReadTimer"), "OnTick", EventArgs.Empty);
         for (int i = 0; i < InstrumentSettings.defaultStepping; i++)
         {
-            Call(Get<Timer>(form, "readSettingTimer"), "OnTick", EventArgs.Empty);
+            Call(Get<Timer>(form, "needleStepTimer"), "OnTick", EventArgs.Empty);
         }
     }
 
