@@ -36,7 +36,7 @@ public sealed class OutlookSettingsForm : Form
     {
         // A missing key falls back to the same defaults that InitializeComponent sets, so a first
         // run shows "Normal", "OFF", zeros, 2 and checked.
-        if (global::Utility.IniFiles.ReadInstrumentIni("Outlook", "Username_var") != null)
+        if (IniFiles.ReadInstrumentIni("Outlook", "Username_var") != null)
         {
             // Convert.ToBoolean throws FormatException for any stored text other than "True" or
             // "False" (case-insensitive); Checked.ToString() on save writes only those two.
@@ -150,7 +150,7 @@ public sealed class OutlookSettingsForm : Form
     /// Loads the INI values once, when the dialog opens, so returning focus to it keeps unsaved
     /// edits.
     /// </summary>
-    private void InstrumentSettingsForm_Load(object sender, EventArgs e)
+    private void OutlookSettingsForm_Load(object sender, EventArgs e)
     {
         this.LoadSettings();
     }
@@ -440,7 +440,7 @@ public sealed class OutlookSettingsForm : Form
         this.StartPosition = FormStartPosition.CenterParent;
         this.Text = "Jibbrish";
         this.TopMost = true;
-        this.Load += this.InstrumentSettingsForm_Load;
+        this.Load += this.OutlookSettingsForm_Load;
         this.GroupBox2.ResumeLayout(false);
         this.GroupBox2.PerformLayout();
         this.GroupBox3.ResumeLayout(false);
