@@ -4,7 +4,7 @@
 /// </summary>
 public sealed partial class InstrumentSettingsForm : System.Windows.Forms.Form
 {
-    #region ' Designer generated code
+    #region Designer generated code
 
     /// <summary>
     /// Required designer variable.

@@ -6,7 +6,7 @@ using System;
 /// </summary>
 public sealed partial class InstrumentSettingsForm : System.Windows.Forms.Form
 {
-    #region ' Event handlers
+    #region Event handlers
 
     private void btnOK_Click(object sender, System.EventArgs e)
     {
